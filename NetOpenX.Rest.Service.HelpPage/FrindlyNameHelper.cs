@@ -1,10 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Web;
-
-
-
-
 
 namespace NetOpenX.Rest.Service.HelpPage
 {
